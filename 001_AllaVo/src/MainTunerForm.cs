@@ -48,7 +48,7 @@ namespace AllaVo
 				new TuningScheme("Lute",new int[] {62, 59, 54, 50, 45, 40}),
 				new TuningScheme("open G",new int[] {62, 59, 55, 50, 43, 38}),
 				new TuningScheme("open D",new int[] {62, 57, 54, 50, 45, 38}),
-				new TuningScheme("open A",new int[] {62, 57, 54, 50, 45, 38}),
+				new TuningScheme("open A",new int[] {64, 61, 57, 52, 45, 40}),
 				new TuningScheme("open E",new int[] {64, 59, 56, 52, 47, 40}),
 				new TuningScheme("open C",new int[] {64, 60, 55, 48, 43, 36}),
 				new TuningScheme("c Alternative",new int[] {62, 57, 55, 50, 43, 36})
@@ -191,7 +191,16 @@ namespace AllaVo
 
 		private void toolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://www.tunerapp.example/chromatic-tuner.html");
+			openPage("http://www.tunerapp.example/chromatic-tuner.html");
+		}
+
+		// Under Mono on Linux Process.Start(url) does not hand the URL to a browser, so xdg-open does.
+		private void openPage(string url)
+		{
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				System.Diagnostics.Process.Start("xdg-open", url);
+			else
+				System.Diagnostics.Process.Start(url);
 		}
 
 		private void MainTunerForm_Resize(object sender, EventArgs e)
@@ -201,7 +210,7 @@ namespace AllaVo
 		public void UpdateAvailable(object sender, System.EventArgs e) {
 			DialogResult result1 = MessageBox.Show("An update is available. Would you like to update WelmeFen Guitar Tuner now?","Update confirmation",MessageBoxButtons.OKCancel);
 	        if (result1 == DialogResult.OK){
-				System.Diagnostics.Process.Start("http://www.tunerapp.example/chromatic-tuner.html");
+				openPage("http://www.tunerapp.example/chromatic-tuner.html");
 				// Closes through Invoke so Close runs on the form's thread.
 				this.Invoke(closeFormDelegate);
 			}
@@ -216,12 +225,12 @@ namespace AllaVo
 
 		private void chordFinderToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://www.tunerapp.example/chordfinder.html");
+			openPage("http://www.tunerapp.example/chordfinder.html");
 		}
 
 		private void metronomeToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://www.tunerapp.example/metronome.html");
+			openPage("http://www.tunerapp.example/metronome.html");
 		}
 	}
 }

@@ -16,9 +16,8 @@ public class LinkTests
 		string script = Path.Combine(folder, "browser.sh");
 		File.WriteAllText(script, "echo \"$1\" > '" + opened + "'\n");
 		Environment.SetEnvironmentVariable("BROWSER", "sh " + script);
-		Environment.SetEnvironmentVariable("ALLAVO_WAV", null);
 
-		using (MainTunerForm form = new MainTunerForm())
+		using (MainTunerForm form = TunerTests.openTuner(null))
 		{
 			form.MainMenuStrip.Items["chordFinderToolStripMenuItem"].PerformClick();
 			form.Close();

@@ -16,11 +16,20 @@ public class TunerTests
 		return Enumerable.Range(1, 6).Select(i => form.Controls.Find("stringLabel" + i, true)[0].Text).ToArray();
 	}
 
+	// Makes the tuner listen to a recording (null for none) without showing it, so that Load's
+	// update check does not run. With its handle created, Close stops the analyzer.
+	internal static MainTunerForm openTuner(string wav)
+	{
+		Environment.SetEnvironmentVariable("ALLAVO_WAV", wav);
+		MainTunerForm form = new MainTunerForm();
+		IntPtr handle = form.Handle;
+		return form;
+	}
+
 	[Fact]
 	public void ChoosingATuningMovesAndRelabelsTheStrings()
 	{
-		Environment.SetEnvironmentVariable("ALLAVO_WAV", null);
-		using (MainTunerForm form = new MainTunerForm())
+		using (MainTunerForm form = openTuner(null))
 		{
 			Assert.Equal(new[] { "E4", "B3", "G3", "D3", "A2", "E2" }, stringNames(form));
 			Control highString = form.Controls.Find("stringsPictureBox1", true)[0];
@@ -65,11 +74,9 @@ public class TunerTests
 	// Starts the tuner on a recording and waits until the note label reads what is expected.
 	private static string readNote(string wav, Func<string, bool> expected)
 	{
-		Environment.SetEnvironmentVariable("ALLAVO_WAV", wav);
-		using (MainTunerForm form = new MainTunerForm())
+		using (MainTunerForm form = openTuner(wav))
 		{
 			Control label = form.Controls.Find("noteNameLabel", true)[0];
-			IntPtr handle = form.Handle;
 			Stopwatch clock = Stopwatch.StartNew();
 			while (!expected(label.Text) && clock.Elapsed.TotalSeconds < 10)
 				Application.DoEvents();

@@ -75,7 +75,7 @@ namespace RealFFT
 			for (int i = first; i <= last; i++)
 			{
 				magnitudes[i - first] = spectrum[i].Magnitude;
-				if (spectrum[i].Magnitude > spectrum[peak].Magnitude)
+				if (magnitudes[i - first] > magnitudes[peak - first])
 					peak = i;
 			}
 			result.graph = new ResultGraph(magnitudes);

@@ -124,7 +124,7 @@ namespace AllaVo
 			// negative levels to the full height.
 			int y_max = (int)Math.Min(newBitmap.Height, newBitmap.Height*(1-soundLevel/100));
 			for (int y=0; y<y_max; y++) {
-				for (int i = 0; i < soundLevelPictureBox.Width; i++) {
+				for (int i = 0; i < newBitmap.Width*4; i++) {
 					acc = y * widthInBytes + i;
 					imgPtr[acc] =145;
 				}
@@ -133,6 +133,8 @@ namespace AllaVo
 			newBitmap.UnlockBits(bitmapData);
 			Graphics graph = soundLevelPictureBox.CreateGraphics();
 			graph.DrawImage(newBitmap, 0, 0);
+			graph.Dispose();
+			newBitmap.Dispose();
 		}
 
 		private unsafe void updateCiferblat(double cents) {
@@ -177,6 +179,8 @@ namespace AllaVo
 			newBitmap.UnlockBits(bitmapData);
 			Graphics graph = ciferblatPictureBox.CreateGraphics();
 			graph.DrawImage(newBitmap,0,0,newBitmap.Width,newBitmap.Height);
+			graph.Dispose();
+			newBitmap.Dispose();
 		}
 
 		private void updateStringPointer(int noteNumber)

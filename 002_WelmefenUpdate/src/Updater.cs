@@ -66,6 +66,7 @@ namespace WelmefenUpdate
 
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
+                    response.Close();
                     return;
                 }
 

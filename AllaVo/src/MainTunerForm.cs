@@ -13,7 +13,7 @@ namespace AllaVo
 		
 		public UpdateScreenDelegate updateScreenDelegate;
 		public DelegateCloseForm closeFormDelegate;
-		private Analyzer anal;
+		private Analyzer analyzer;
 
 		private Bitmap polosa;
 		private Bitmap ciferblat;
@@ -32,8 +32,8 @@ namespace AllaVo
 			// Delegates are set before the analyzer gets this form and starts.
 			updateScreenDelegate = new UpdateScreenDelegate(this.updateScreen);
 			closeFormDelegate = new DelegateCloseForm(this.Close);
-			anal = new Analyzer(this);
-			anal.Start();
+			analyzer = new Analyzer(this);
+			analyzer.Start();
 		}
 
 
@@ -67,13 +67,13 @@ namespace AllaVo
 					stringLabel1, stringLabel2, stringLabel3, 
 					stringLabel4, stringLabel5, stringLabel6};
 			TuningScheme ts = (TuningScheme)tuningComboBox.SelectedItem;
-			NoteManager notMan = new NoteManager();
+			NoteManager noteManager = new NoteManager();
 			// Every scheme must hold at least six notes, highest string first.
 			for (int i=0; i<6; i++) {
 				int noteNum = ts.notes[i];
 				stringsPics[i].Top = getStringPosition(noteNum) - stringsPics[i].Height;
 				lblArr[i].Top = getStringPosition(noteNum) - 23;
-				lblArr[i].Text = notMan.getNoteFullName(noteNum);
+				lblArr[i].Text = noteManager.getNoteFullName(noteNum);
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace AllaVo
 		}
 
 		protected override void OnClosed(EventArgs e) {
-			anal.Stop();
+			analyzer.Stop();
 			base.OnClosed (e);
 		}
 

@@ -71,11 +71,11 @@ namespace WelmefenUpdate
                 }
 
                 Stream stream_response = response.GetResponseStream();
-                var buffer = new StreamReader( stream_response, Encoding.ASCII );
-                var content = buffer.ReadToEnd();
+                var reader = new StreamReader( stream_response, Encoding.ASCII );
+                var content = reader.ReadToEnd();
 
                 response.Close();
-                buffer.Close();
+                reader.Close();
 
                 if (content.Length == 0)
                 {

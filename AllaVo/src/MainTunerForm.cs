@@ -115,8 +115,7 @@ namespace AllaVo
 			Bitmap newBitmap = polosa.Clone(new Rectangle(0, 0, polosa.Width, polosa.Height), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 			System.Drawing.Imaging.BitmapData bitmapData = newBitmap.LockBits(new Rectangle(0, 0, newBitmap.Width, newBitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, newBitmap.PixelFormat);
 			int widthInBytes = bitmapData.Stride;
-			IntPtr Scan0 = bitmapData.Scan0;
-			byte* imgPtr = (byte*)(void*)Scan0;
+			byte* imgPtr = (byte*)bitmapData.Scan0;
 			
 			int acc= 0;
 			// Number of rows from the top to grey out, with soundLevel as a percent: a height of
@@ -142,9 +141,8 @@ namespace AllaVo
 			System.Drawing.Imaging.BitmapData bitmapData = newBitmap.LockBits(new Rectangle(0, 0, newBitmap.Width, newBitmap.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, newBitmap.PixelFormat);
 
 			int widthInBytes = bitmapData.Stride;
-			IntPtr Scan0 = bitmapData.Scan0;
 			int nOffset = widthInBytes * newBitmap.Height;
-			byte* imgPtr = (byte*)(void*)Scan0;
+			byte* imgPtr = (byte*)bitmapData.Scan0;
 
 			int acc = 0;
 			//Нормировка на 90 градусов на 50 центов.
@@ -167,7 +165,7 @@ namespace AllaVo
 					// buffer are skipped.
 					acc = y1 * widthInBytes + x1*4;
 					if ((acc<nOffset-4) && (acc>=0)) {
-						Color col = ((Bitmap)strelka).GetPixel(x, y);
+						Color col = strelka.GetPixel(x, y);
 						// Memory order of 32bpp GDI+ pixels is blue, green, red, alpha.
 						imgPtr[acc] = col.B;
 						imgPtr[acc+1] = col.G;

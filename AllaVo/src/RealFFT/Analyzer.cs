@@ -63,7 +63,7 @@ namespace RealFFT
 			AnalyzerResult result = new AnalyzerResult();
 			double sum = 0;
 			foreach (short sample in block)
-				sum += (double)sample * sample;
+				sum += sample * sample;
 			result.soundLevel = Math.Sqrt(sum / block.Length) / 32768 * 100;
 
 			Complex[] spectrum = FftSharp.FFT.ForwardReal(new FftSharp.Windows.Hanning().Apply(window));
